@@ -1,0 +1,13 @@
+namespace PRIRATIX.DB.Entity.OIDATABASE
+{
+    /// <summary>
+    /// 描述：DB 类 - 位置容器 实体类
+    /// </summary>
+    public class LocContainerEntity
+    {
+        /// <summary>
+        /// 主键ID
+        /// </summary>
+        public string S_ID { get; set; }
+    }
+}
