@@ -19,12 +19,7 @@ namespace PRIRATIX.DB.Example
             var id = args.Length > 0 ? args[0] : "T-1";
 
             var builder = new DbModelBuilder();
-            builder.Configurations.Add(new ContainerMap());
-            builder.Configurations.Add(new LocContainerMap());
-            builder.Configurations.Add(new LocMap());
-            builder.Configurations.Add(new SYSMap());
-            builder.Configurations.Add(new TaskActMap());
-            builder.Configurations.Add(new TaskMap());
+            builder.Configurations.AddFromAssembly(typeof(TaskMap).Assembly);
             var model = builder.Build(new DbProviderInfo("System.Data.SqlClient", "2012")).Compile();
 
             Database.SetInitializer<DbContext>(null);

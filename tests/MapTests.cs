@@ -17,12 +17,7 @@ namespace PRIRATIX.DB.Tests
         private static DbModel BuildModel()
         {
             var builder = new DbModelBuilder();
-            builder.Configurations.Add(new ContainerMap());
-            builder.Configurations.Add(new LocContainerMap());
-            builder.Configurations.Add(new LocMap());
-            builder.Configurations.Add(new SYSMap());
-            builder.Configurations.Add(new TaskActMap());
-            builder.Configurations.Add(new TaskMap());
+            builder.Configurations.AddFromAssembly(typeof(TaskMap).Assembly);
             return builder.Build(new DbProviderInfo("System.Data.SqlClient", "2012"));
         }
 
